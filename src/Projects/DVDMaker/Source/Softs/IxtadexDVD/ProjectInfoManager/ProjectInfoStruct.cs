@@ -1,0 +1,38 @@
+using System.Runtime.InteropServices;
+
+namespace ProjectInfoManager
+{
+    public static class ProjectInfoStruct
+    {
+        public class NativeConstants
+        {
+            public const int TTS_CONVERTER_TTSREGLIB_H = 1;
+	        public const int REGISTER_STATUS_REGISTERED = 0;
+	        public const int REGISTER_STATUS_USERNAMEEMPTY = 10001;
+	        public const int REGISTER_STATUS_LICENSEEMPTY = 10002;
+	        public const int REGISTER_STATUS_LICENSEERROR = 10003;
+	        public const int REGISTER_STATUS_CANNOTREGISTER = 10004;
+            public const int ERROR_SYSTEM_HASBEENCRACK = 10053;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct RegistrationInfo
+        {
+            [MarshalAs(UnmanagedType.LPStr)]
+            public string userName;
+            [MarshalAs(UnmanagedType.LPStr)]
+            public string productName;
+            [MarshalAs(UnmanagedType.LPStr)]
+            public string version;
+            [MarshalAs(UnmanagedType.LPStr)]
+            public string companyName;
+
+            [MarshalAs(UnmanagedType.LPStr)]
+            public string md5LicenseCode;
+        }
+
+        [System.Runtime.InteropServices.DllImport("reglib.dll", EntryPoint = "_checkRegCode@4")]
+        public static extern int checkRegCode(ref RegistrationInfo registrationInfo);
+    }
+   
+}
