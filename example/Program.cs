@@ -1,0 +1,18 @@
+using System;
+using ProjectInfoManager;
+
+namespace Example
+{
+    static class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine(ReleaseInfo.ProductName + " " + ReleaseInfo.Version + ", " + ReleaseInfo.CompanyName);
+            Console.WriteLine(String.Join("\n", ReleaseInfo.ProductPage, ReleaseInfo.ProductHelp, ReleaseInfo.UpgradeURL, ReleaseInfo.ReleaseURL, ReleaseInfo.SupportURL, ReleaseInfo.KeyPath));
+            SysSettingInfo.LoadSysSetInfo();
+            Console.WriteLine(String.Join("\n", SysSettingInfo.TempFilesDirectory, SysSettingInfo.DownloadsDirectory, SysSettingInfo.UserConfigInfoFilePath, SysSettingInfo.LanguageDirectory, SysSettingInfo.SkinsDirectory));
+            UserSettingInfo.LoadUserSettingInfo(args[0]);
+            Console.WriteLine(String.Join("\n", UserSettingInfo.SettingInfo.OutputDirectory, UserSettingInfo.SettingInfo.SkinName, UserSettingInfo.SettingInfo.LanguageName));
+        }
+    }
+}
