@@ -13,6 +13,11 @@ namespace Example
             Console.WriteLine(String.Join("\n", SysSettingInfo.TempFilesDirectory, SysSettingInfo.DownloadsDirectory, SysSettingInfo.UserConfigInfoFilePath, SysSettingInfo.LanguageDirectory, SysSettingInfo.SkinsDirectory));
             UserSettingInfo.LoadUserSettingInfo(args[0]);
             Console.WriteLine(String.Join("\n", UserSettingInfo.SettingInfo.OutputDirectory, UserSettingInfo.SettingInfo.SkinName, UserSettingInfo.SettingInfo.LanguageName));
+            if (args.Length > 3)
+            {
+                UserSettingInfo.SettingInfo.LanguageName = args[3];
+                UserSettingInfo.SaveSettingInfo(args[0]);
+            }
         }
     }
 }

@@ -6,6 +6,7 @@ namespace ProjectInfoManager
 {
     public static class UserSettingInfo
     {
+        [Serializable]
         public struct SettingInfoStruct
         {
             public String OutputDirectory;
@@ -23,7 +24,7 @@ namespace ProjectInfoManager
                 SettingInfo.LanguageName = "en_us";
             }          
         }
-        private static void SaveSettingInfo(String filePath)
+        public static void SaveSettingInfo(String filePath)
         {
             FormatterFunc.SaveObj(filePath, SettingInfo);
         }
