@@ -18,6 +18,8 @@ namespace Example
                 UserSettingInfo.SettingInfo.LanguageName = args[3];
                 UserSettingInfo.SaveSettingInfo(args[0]);
             }
+            ProjectInfoStruct.RegistrationInfo registrationInfo = new ProjectInfoStruct.RegistrationInfo { userName = args[1], productName = ReleaseInfo.ProductName, version = ReleaseInfo.Version, companyName = ReleaseInfo.CompanyName, md5LicenseCode = args[2] };
+            Console.WriteLine(ProjectInfoStruct.checkRegCode(ref registrationInfo));
         }
     }
 }

@@ -23,5 +23,12 @@ namespace Tests
             Assert.EndsWith("\\lang", SysSettingInfo.LanguageDirectory);
             Assert.EndsWith("\\skins", SysSettingInfo.SkinsDirectory);
         }
+
+        [Fact]
+        public void CheckRegCodeRefusesAMadeUpLicence()
+        {
+            ProjectInfoStruct.RegistrationInfo registrationInfo = new ProjectInfoStruct.RegistrationInfo { userName = "user", productName = ReleaseInfo.ProductName, version = ReleaseInfo.Version, companyName = ReleaseInfo.CompanyName, md5LicenseCode = "1234-5678" };
+            Assert.Equal(ProjectInfoStruct.NativeConstants.REGISTER_STATUS_LICENSEERROR, ProjectInfoStruct.checkRegCode(ref registrationInfo));
+        }
     }
 }
