@@ -1,4 +1,3 @@
-using CommonClassLibrary;
 using System;
 
 namespace ProjectInfoManager
